@@ -13,7 +13,7 @@ public class left_enemy : MonoBehaviour {
 	void Update () {
 	
 		// Checked every frame; any count at or below zero completes the level.
-		if (left_bottle <= 0) {
+		if (left_bottle <= 0 && !game_complete) {
 			
 			Debug.Log ("no bottle left");
 			game_complete = true;
