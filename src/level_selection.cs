@@ -70,7 +70,7 @@ public class level_selection : MonoBehaviour {
 	/// <summary>
 	/// Same ad fallback minus Unity Ads, then loads the given scene.
 	/// </summary>
-	public void level_Selection(int lvel_index)
+	public void level_Selection(int level_index)
 	{
 
 		if (GameObject.FindGameObjectWithTag ("Admob").GetComponent<AdmobAds> ().IsInterstitialAvailable ())
@@ -85,7 +85,7 @@ public class level_selection : MonoBehaviour {
 		}
 	
 			loading.gameObject.SetActive (true);
-			Application.LoadLevel(lvel_index);
+			Application.LoadLevel(level_index);
 		
 	
 
